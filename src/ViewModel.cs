@@ -51,59 +51,59 @@ namespace XForms_Sample
         /// </summary>
         public void GenerateData()
         {
-            var xValue = 1000d;
+            var yValue = 1000d;
             for (int i = 0; i < DataCount; i++)
             {
-                Data.Add(new Data(i, xValue));
+                Data.Add(new Data(i, yValue));
                 // A coin flip picks the direction, and a second draw in [0, 1) sets the size, e.g.
                 // 1000 may become 1000.37 or 999.82.
                 if (randomNumber.NextDouble() > 0.5)
                 {
-                    xValue += randomNumber.NextDouble();
+                    yValue += randomNumber.NextDouble();
                 }
                 else
                 {
-                    xValue -= randomNumber.NextDouble();
+                    yValue -= randomNumber.NextDouble();
                 }
             }
 
-            // xValue is not reset, so Data1[0] holds the value reached after Data's last step.
+            // yValue is not reset, so Data1[0] holds the value reached after Data's last step.
             for (int i = 0; i < DataCount; i++)
             {
-                Data1.Add(new Data(i, xValue));
+                Data1.Add(new Data(i, yValue));
                 if (randomNumber.NextDouble() > 0.5)
                 {
-                    xValue += randomNumber.NextDouble();
+                    yValue += randomNumber.NextDouble();
                 }
                 else
                 {
-                    xValue -= randomNumber.NextDouble();
-                }
-            }
-
-            for (int i = 0; i < DataCount; i++)
-            {
-                Data2.Add(new Data(i, xValue));
-                if (randomNumber.NextDouble() > 0.5)
-                {
-                    xValue += randomNumber.NextDouble();
-                }
-                else
-                {
-                    xValue -= randomNumber.NextDouble();
+                    yValue -= randomNumber.NextDouble();
                 }
             }
 
             for (int i = 0; i < DataCount; i++)
             {
-                Data3.Add(new Data(i, xValue));
+                Data2.Add(new Data(i, yValue));
                 if (randomNumber.NextDouble() > 0.5)
                 {
-                    xValue += randomNumber.NextDouble();
+                    yValue += randomNumber.NextDouble();
                 }
                 else
                 {
-                    xValue -= randomNumber.NextDouble();
+                    yValue -= randomNumber.NextDouble();
+                }
+            }
+
+            for (int i = 0; i < DataCount; i++)
+            {
+                Data3.Add(new Data(i, yValue));
+                if (randomNumber.NextDouble() > 0.5)
+                {
+                    yValue += randomNumber.NextDouble();
+                }
+                else
+                {
+                    yValue -= randomNumber.NextDouble();
                 }
             }
         }
